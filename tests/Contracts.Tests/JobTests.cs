@@ -33,6 +33,8 @@ namespace Contracts.Tests
             var doc = JObject.Parse(json);
             Assert.Equal(new[] { "experimentType", "experimentName", "storageFolder", "selectedTrayName", "useNameExtension", "isDisplayCommentColumn", "selectPycoTemplate", "injections", "sequenceGridArray", "version", "groupParametersDictionary" }, Keys(doc));
             Assert.Equal("DeepScan", (string)doc["experimentType"]);
+            Assert.Equal("Tray1", (string)doc["selectedTrayName"]);
+            Assert.True((bool)doc["selectPycoTemplate"]);
             Assert.Equal("Blank", (string)doc["injections"][0]["acquireXSampleType"]);
             Assert.Equal("solvent", (string)doc["injections"][0]["details"][0]["description"]);
             Assert.Equal(7, (int)doc["groupParametersDictionary"]["G1"]["processingParameters"]["mzTolerance"]);
