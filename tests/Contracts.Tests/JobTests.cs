@@ -17,6 +17,18 @@ namespace Contracts.Tests
     {
         private static string[] Keys(JToken token) => ((JObject)token).Properties().Select(p => p.Name).ToArray();
 
+        /// <summary>
+        /// Reads the JSON back, expects a copy equal to the original, then expects the change to
+        /// make the copy unequal.
+        /// </summary>
+        private static void AssertRoundTrip<T>(T original, string json, Action<T> change)
+        {
+            var copy = JsonConvert.DeserializeObject<T>(json);
+            Assert.Equal(original, copy);
+            change(copy);
+            Assert.NotEqual(original, copy);
+        }
+
         [Fact]
         public void CurrentFormat_RoundTripsThroughDataMemberKeysAndEnumNames()
         {
@@ -39,10 +51,7 @@ namespace Contracts.Tests
             Assert.Equal("solvent", (string)doc["injections"][0]["details"][0]["description"]);
             Assert.Equal(7, (int)doc["groupParametersDictionary"]["G1"]["processingParameters"]["mzTolerance"]);
 
-            var copy = JsonConvert.DeserializeObject<AcquireXExperiment>(json);
-            Assert.Equal(experiment, copy);
-            copy.GroupParametersDictionary["G1"].ProcessingParameters.MzTolerance = 8;
-            Assert.NotEqual(experiment, copy);
+            AssertRoundTrip(experiment, json, copy => copy.GroupParametersDictionary["G1"].ProcessingParameters.MzTolerance = 8);
         }
 
         [Fact]
@@ -58,10 +67,7 @@ namespace Contracts.Tests
             Assert.Equal(9, Keys(processing).Length);
             Assert.Null(processing["mzTolerance"]);
 
-            var copy = JsonConvert.DeserializeObject<AcquireXExperiment020000A1>(json);
-            Assert.Equal(experiment, copy);
-            copy.Injections[0].Details[0].Description = "other";
-            Assert.NotEqual(experiment, copy);
+            AssertRoundTrip(experiment, json, copy => copy.Injections[0].Details[0].Description = "other");
         }
 
         [Fact]
@@ -77,10 +83,7 @@ namespace Contracts.Tests
             Assert.Equal(9, (int)processing["rtTolerance"]);
             Assert.Equal(8, (int)processing["mzTolerance"]);
 
-            var copy = JsonConvert.DeserializeObject<AcquireXExperiment020000A2>(json);
-            Assert.Equal(experiment, copy);
-            copy.GroupParametersDictionary["G"].ProcessingParameters.RtTolerance = 10;
-            Assert.NotEqual(experiment, copy);
+            AssertRoundTrip(experiment, json, copy => copy.GroupParametersDictionary["G"].ProcessingParameters.RtTolerance = 10);
         }
 
         [Fact]
@@ -97,10 +100,7 @@ namespace Contracts.Tests
             Assert.DoesNotContain("\"selectPycoTemplate\"", json);
             Assert.Equal("Wash", (string)JObject.Parse(json)["injections"][0]["acquireXSampleType"]);
 
-            var copy = JsonConvert.DeserializeObject<AcquireXExperiment0200EA>(json);
-            Assert.Equal(experiment, copy);
-            copy.SequenceGridArray[0].InjVol = 6;
-            Assert.NotEqual(experiment, copy);
+            AssertRoundTrip(experiment, json, copy => copy.SequenceGridArray[0].InjVol = 6);
         }
 
         [Fact]
