@@ -348,16 +348,15 @@ namespace ThermoFisher.Xcalibur.AcquireX.Contracts.Model
                     hashCode = hashCode * 59 + this.IsDisplayCommentColumn.GetHashCode();
                 if (this.SelectPycoTemplate != null)
                     hashCode = hashCode * 59 + this.SelectPycoTemplate.GetHashCode();
-                // Collections add the hash code that List and Dictionary provide themselves, not
-                // one built from their entries.
+                // Collections add a hash built from their entries in order, as Equals compares them.
                 if (this.Injections != null)
-                    hashCode = hashCode * 59 + this.Injections.GetHashCode();
+                    hashCode = hashCode * 59 + this.Injections.Aggregate(41, (h, i) => h * 59 + (i?.GetHashCode() ?? 0));
                 if (this.SequenceGridArray != null)
-                    hashCode = hashCode * 59 + this.SequenceGridArray.GetHashCode();
+                    hashCode = hashCode * 59 + this.SequenceGridArray.Aggregate(41, (h, i) => h * 59 + (i?.GetHashCode() ?? 0));
                 if (this.Version != null)
                     hashCode = hashCode * 59 + this.Version.GetHashCode();
                 if (this.GroupParametersDictionary != null)
-                    hashCode = hashCode * 59 + this.GroupParametersDictionary.GetHashCode();
+                    hashCode = hashCode * 59 + this.GroupParametersDictionary.Aggregate(41, (h, p) => h * 59 + p.Key.GetHashCode() * 31 + (p.Value?.GetHashCode() ?? 0));
                 // Null fields are skipped entirely, so they leave the running value unchanged.
                 return hashCode;
             }

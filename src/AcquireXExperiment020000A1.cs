@@ -317,16 +317,16 @@ namespace ThermoFisher.Xcalibur.AcquireX.Contracts.Model
                     hashCode = hashCode * 59 + this.UseNameExtension.GetHashCode();
                 if (this.IsDisplayCommentColumn != null)
                     hashCode = hashCode * 59 + this.IsDisplayCommentColumn.GetHashCode();
-                // The collections add the hash code that List and Dictionary provide themselves,
-                // not a hash of their entries.
+                // The collections add a hash built from their entries in order, as Equals compares
+                // them.
                 if (this.Injections != null)
-                    hashCode = hashCode * 59 + this.Injections.GetHashCode();
+                    hashCode = hashCode * 59 + this.Injections.Aggregate(41, (h, i) => h * 59 + (i?.GetHashCode() ?? 0));
                 if (this.SequenceGridArray != null)
-                    hashCode = hashCode * 59 + this.SequenceGridArray.GetHashCode();
+                    hashCode = hashCode * 59 + this.SequenceGridArray.Aggregate(41, (h, i) => h * 59 + (i?.GetHashCode() ?? 0));
                 if (this.Version != null)
                     hashCode = hashCode * 59 + this.Version.GetHashCode();
                 if (this.GroupParametersDictionary != null)
-                    hashCode = hashCode * 59 + this.GroupParametersDictionary.GetHashCode();
+                    hashCode = hashCode * 59 + this.GroupParametersDictionary.Aggregate(41, (h, p) => h * 59 + p.Key.GetHashCode() * 31 + (p.Value?.GetHashCode() ?? 0));
                 // Null fields never change the running value.
                 return hashCode;
             }

@@ -325,16 +325,16 @@ namespace ThermoFisher.Xcalibur.AcquireX.Contracts.Model
                     hashCode = hashCode * 59 + this.UseNameExtension.GetHashCode();
                 if (this.IsDisplayCommentColumn != null)
                     hashCode = hashCode * 59 + this.IsDisplayCommentColumn.GetHashCode();
-                // The collections contribute the hash code that List and Dictionary provide, not
-                // one computed from their entries.
+                // The collections contribute a hash computed from their entries in order, as
+                // Equals compares them.
                 if (this.Injections != null)
-                    hashCode = hashCode * 59 + this.Injections.GetHashCode();
+                    hashCode = hashCode * 59 + this.Injections.Aggregate(41, (h, i) => h * 59 + (i?.GetHashCode() ?? 0));
                 if (this.SequenceGridArray != null)
-                    hashCode = hashCode * 59 + this.SequenceGridArray.GetHashCode();
+                    hashCode = hashCode * 59 + this.SequenceGridArray.Aggregate(41, (h, i) => h * 59 + (i?.GetHashCode() ?? 0));
                 if (this.Version != null)
                     hashCode = hashCode * 59 + this.Version.GetHashCode();
                 if (this.GroupParametersDictionary != null)
-                    hashCode = hashCode * 59 + this.GroupParametersDictionary.GetHashCode();
+                    hashCode = hashCode * 59 + this.GroupParametersDictionary.Aggregate(41, (h, p) => h * 59 + p.Key.GetHashCode() * 31 + (p.Value?.GetHashCode() ?? 0));
                 // Skipped null fields leave the running value unchanged.
                 return hashCode;
             }

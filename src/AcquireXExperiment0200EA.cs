@@ -290,16 +290,16 @@ namespace ThermoFisher.Xcalibur.AcquireX.Contracts.Model
                 if (this.SelectedTrayName != null)
                     hashCode = hashCode * 59 + this.SelectedTrayName.GetHashCode();
                 hashCode = hashCode * 59 + this.UseNameExtension.GetHashCode();
-                // The collections contribute the hash of the collection object itself, not of
-                // their elements.
+                // The collections contribute a hash of their elements in order, as Equals
+                // compares them.
                 if (this.Injections != null)
-                    hashCode = hashCode * 59 + this.Injections.GetHashCode();
+                    hashCode = hashCode * 59 + this.Injections.Aggregate(41, (h, i) => h * 59 + (i?.GetHashCode() ?? 0));
                 if (this.SequenceGridArray != null)
-                    hashCode = hashCode * 59 + this.SequenceGridArray.GetHashCode();
+                    hashCode = hashCode * 59 + this.SequenceGridArray.Aggregate(41, (h, i) => h * 59 + (i?.GetHashCode() ?? 0));
                 if (this.Version != null)
                     hashCode = hashCode * 59 + this.Version.GetHashCode();
                 if (this.GroupParametersDictionary != null)
-                    hashCode = hashCode * 59 + this.GroupParametersDictionary.GetHashCode();
+                    hashCode = hashCode * 59 + this.GroupParametersDictionary.Aggregate(41, (h, p) => h * 59 + p.Key.GetHashCode() * 31 + (p.Value?.GetHashCode() ?? 0));
                 return hashCode;
             }
         }

@@ -357,9 +357,9 @@ namespace ThermoFisher.Xcalibur.AcquireX.Contracts.Model
                                 hashCode = (hashCode * 59) + this.AcquireXSampleType.GetHashCode();
                 if (this.Comment != null)
                     hashCode = (hashCode * 59) + this.Comment.GetHashCode();
-                // List.GetHashCode is based on the reference and not on the items.
+                // The Details hash is built from the items in order, as Equals compares them.
                 if (this.Details != null)
-                    hashCode = (hashCode * 59) + this.Details.GetHashCode();
+                    hashCode = (hashCode * 59) + this.Details.Aggregate(41, (h, i) => h * 59 + (i?.GetHashCode() ?? 0));
                 return hashCode;
             }
         }

@@ -351,9 +351,9 @@ namespace ThermoFisher.Xcalibur.AcquireX.Contracts.Model
                                 hashCode = (hashCode * 59) + this.AcquireXSampleType.GetHashCode();
                 if (this.Comment != null)
                     hashCode = (hashCode * 59) + this.Comment.GetHashCode();
-                // The list's hash comes from its reference, not its items.
+                // The list's hash comes from its items in order, not its reference.
                 if (this.Details != null)
-                    hashCode = (hashCode * 59) + this.Details.GetHashCode();
+                    hashCode = (hashCode * 59) + this.Details.Aggregate(41, (h, i) => h * 59 + (i?.GetHashCode() ?? 0));
                 return hashCode;
             }
         }

@@ -341,10 +341,10 @@ namespace ThermoFisher.Xcalibur.AcquireX.Contracts.Model
                     hashCode = hashCode * 59 + this.GroupId.GetHashCode();
                 if (this.AcquireXSampleType != null)
                     hashCode = hashCode * 59 + this.AcquireXSampleType.GetHashCode();
-                // Details contributes the list object's own hash, so the result depends on which
-                // list instance is held, not on its contents.
+                // Details contributes a hash of its items in order, so equal contents in separate
+                // lists give the same result.
                 if (this.Details != null)
-                    hashCode = hashCode * 59 + this.Details.GetHashCode();
+                    hashCode = hashCode * 59 + this.Details.Aggregate(41, (h, i) => h * 59 + (i?.GetHashCode() ?? 0));
                 return hashCode;
             }
         }

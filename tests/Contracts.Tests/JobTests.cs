@@ -18,13 +18,14 @@ namespace Contracts.Tests
         private static string[] Keys(JToken token) => ((JObject)token).Properties().Select(p => p.Name).ToArray();
 
         /// <summary>
-        /// Reads the JSON back, expects a copy equal to the original, then expects the change to
-        /// make the copy unequal.
+        /// Reads the JSON back, expects a copy equal to the original with the same hash code, then
+        /// expects the change to make the copy unequal.
         /// </summary>
         private static void AssertRoundTrip<T>(T original, string json, Action<T> change)
         {
             var copy = JsonConvert.DeserializeObject<T>(json);
             Assert.Equal(original, copy);
+            Assert.Equal(original.GetHashCode(), copy.GetHashCode());
             change(copy);
             Assert.NotEqual(original, copy);
         }

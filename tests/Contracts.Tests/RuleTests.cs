@@ -91,7 +91,7 @@ namespace Contracts.Tests
             Assert.False(new AcquireXProcessingParameters020000A1(1).Equals(new AcquireXProcessingParameters0200EA(1)));
             Assert.False(new AcquireXExperimentVersionOnly("1").Equals(MakeExperiment(MakeInjection(null))));
 
-            // Members other than collections take part in Equals and the hash alike.
+            // Members take part in Equals and the hash alike.
             Assert.NotEqual(new AcquireXProcessingParameters(mzTolerance: 1), new AcquireXProcessingParameters(mzTolerance: 2));
             Assert.NotEqual(new Injection0200EA("file", 1, "S", false, "fs", null, "1.1", 5, false, "G"), new Injection0200EA("file", 1, "S", false, "fs", null, "1.1", 5, true, "G"));
             Assert.Equal(MakeInjection(null).GetHashCode(), MakeInjection(null).GetHashCode());
