@@ -272,8 +272,8 @@ namespace ThermoFisher.Xcalibur.AcquireX.Contracts.Model
                 hashCode = (hashCode * 59) + this.SelectedPreferredIons.GetHashCode();
 
 
-            // A double hashes from its bits, so 0.0 and -0.0 can hash differently even though ==
-            // treats them as equal. A bool adds 1 for true and 0 for false.
+            // A double hashes 0.0 and -0.0 alike, as == treats them as equal. A bool adds 1 for
+            // true and 0 for false.
             hashCode = (hashCode * 59) + this.ExclusionWindowSeconds.GetHashCode();
             hashCode = (hashCode * 59) + this.AutomaticallyAddIsotopes.GetHashCode();
             hashCode = (hashCode * 59) + this.ExclusionPeakWindowExtension.GetHashCode();
